@@ -1,0 +1,79 @@
+using System;
+using System.Windows.Forms;
+using System.Security.Cryptography;
+using System.IO;
+using System.Diagnostics;
+
+namespace WindowsFormsApplication1
+{
+    public partial class Form1 : Form
+    {
+        public Form1()
+        {
+            InitializeComponent();
+        }
+        public void btn_find_Click(object sender, EventArgs e)
+        {
+            // Director must fill lbx before open_bat runs it. lbx is never cleared, so entries
+            // from earlier clicks run again.
+            Director(tb_path.Text);
+            open_bat();
+            MessageBox.Show("处理完成");
+        }
+
+        private void RunBat(string batPath)
+        {  
+            Process p = new Process();
+            FileInfo fileInfo = new FileInfo(batPath);
+            // Each script runs from its own folder, so relative paths inside it resolve there.
+            p.StartInfo.WorkingDirectory = fileInfo.Directory.FullName;
+            p.StartInfo.FileName = batPath;
+            p.StartInfo.CreateNoWindow = false;
+            p.Start();
+            // This blocks the UI thread until the script exits, so scripts run one at a time in
+            // list order.
+            p.WaitForExit();
+        }
+
+        //依次运行列表中的文件
+        public void open_bat()
+        {
+            for (int i=0;i<lbx.Items.Count;i++)
+            {
+                RunBat(lbx.Items[i].ToString());
+            }
+            
+        }
+
+        //递归查找目录下文件名包含“删除临时文件”的文件
+        public void Director(string dir)
+        {
+            DirectoryInfo d = new DirectoryInfo(dir);
+            // This throws if the path is empty, missing or unreadable, which ends the whole
+            // search.
+            foreach (FileSystemInfo fsInof in d.GetFileSystemInfos())
+            {
+           
+                if (fsInof is DirectoryInfo)     //判断是否为文件夹
+                {
+                    Director(fsInof.FullName);//递归调用
+                }
+                else
+                {
+                    Console.WriteLine(fsInof.FullName);//输出文件的全路径   
+                    if (fsInof.Name.IndexOf("删除临时文件")!=-1)    //判定文件名是否包含“删除临时文件”
+                    {
+                        lbx.Items.Add(fsInof.FullName); //将文件添加到listbox中
+                    }
+                }
+            }
+        }
+
+        private void Form1_Load(object sender, EventArgs e)
+        {
+            string path = Application.StartupPath;  //获取应用程序当前目录的绝对路径
+            tb_path.AppendText(path);          //往路径中添加目录
+        }
+
+    }
+}
