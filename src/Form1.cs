@@ -14,8 +14,9 @@ namespace WindowsFormsApplication1
         }
         public void btn_find_Click(object sender, EventArgs e)
         {
-            // Director must fill lbx before open_bat runs it. lbx is never cleared, so entries
-            // from earlier clicks run again.
+            // Director must fill lbx before open_bat runs it. lbx is emptied first, so each click
+            // lists and runs only what this search finds.
+            lbx.Items.Clear();
             Director(tb_path.Text);
             open_bat();
             MessageBox.Show("处理完成");
