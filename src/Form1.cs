@@ -17,7 +17,16 @@ namespace WindowsFormsApplication1
             // Director must fill lbx before open_bat runs it. lbx is emptied first, so each click
             // lists and runs only what this search finds.
             lbx.Items.Clear();
-            Director(tb_path.Text);
+            try
+            {
+                Director(tb_path.Text);
+            }
+            catch (Exception ex)
+            {
+                // The search failed, as on an empty, missing or unreadable path: say why, run nothing.
+                MessageBox.Show(ex.Message);
+                return;
+            }
             open_bat();
             MessageBox.Show("处理完成");
         }
@@ -34,6 +43,7 @@ namespace WindowsFormsApplication1
             // This blocks the UI thread until the script exits, so scripts run one at a time in
             // list order.
             p.WaitForExit();
+            p.Dispose();
         }
 
         //依次运行列表中的文件
@@ -50,14 +60,20 @@ namespace WindowsFormsApplication1
         public void Director(string dir)
         {
             DirectoryInfo d = new DirectoryInfo(dir);
-            // This throws if the path is empty, missing or unreadable, which ends the whole
-            // search.
+            // This throws if the path is empty, missing or unreadable; a subfolder that denies
+            // access is skipped below and the search goes on.
             foreach (FileSystemInfo fsInof in d.GetFileSystemInfos())
             {
            
                 if (fsInof is DirectoryInfo)     //判断是否为文件夹
                 {
-                    Director(fsInof.FullName);//递归调用
+                    try
+                    {
+                        Director(fsInof.FullName);//递归调用
+                    }
+                    catch (UnauthorizedAccessException)
+                    {
+                    }
                 }
                 else
                 {

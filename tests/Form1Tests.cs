@@ -68,6 +68,9 @@ namespace WindowsFormsApplication1
                 run.PerformClick();
                 Assert.Equal(2, File.ReadAllLines(log).Length);
                 Assert.Empty(((ListBox)form.Controls["lbx"]).Items);
+                form.Controls["tb_path"].Text = Path.Combine(root, "missing");
+                run.PerformClick();
+                Assert.Equal(2, File.ReadAllLines(log).Length);
             }
             Directory.Delete(root, true);
         }
