@@ -62,14 +62,14 @@ namespace WindowsFormsApplication1
             DirectoryInfo d = new DirectoryInfo(dir);
             // This throws if the path is empty, missing or unreadable; a subfolder that denies
             // access is skipped below and the search goes on.
-            foreach (FileSystemInfo fsInof in d.GetFileSystemInfos())
+            foreach (FileSystemInfo fsInfo in d.GetFileSystemInfos())
             {
            
-                if (fsInof is DirectoryInfo)     //判断是否为文件夹
+                if (fsInfo is DirectoryInfo)     //判断是否为文件夹
                 {
                     try
                     {
-                        Director(fsInof.FullName);//递归调用
+                        Director(fsInfo.FullName);//递归调用
                     }
                     catch (UnauthorizedAccessException)
                     {
@@ -77,10 +77,10 @@ namespace WindowsFormsApplication1
                 }
                 else
                 {
-                    Console.WriteLine(fsInof.FullName);//输出文件的全路径   
-                    if (fsInof.Name.IndexOf("删除临时文件")!=-1)    //判定文件名是否包含“删除临时文件”
+                    Console.WriteLine(fsInfo.FullName);//输出文件的全路径   
+                    if (fsInfo.Name.IndexOf("删除临时文件")!=-1)    //判定文件名是否包含“删除临时文件”
                     {
-                        lbx.Items.Add(fsInof.FullName); //将文件添加到listbox中
+                        lbx.Items.Add(fsInfo.FullName); //将文件添加到listbox中
                     }
                 }
             }
