@@ -1,6 +1,5 @@
 using System;
 using System.Windows.Forms;
-using System.Security.Cryptography;
 using System.IO;
 using System.Diagnostics;
 
